@@ -16,12 +16,13 @@ namespace TelerikBug.Models
         {
             if (options == null)
             {
-                options = new List<string>();
-                options.Add("AA");
-                options.Add("AB");
-                options.Add("AC");
-                options.Add("AD");
-                options.Add("AE");
+                List<string> list = new List<string>();
+                list.Add("AA");
+                list.Add("AB");
+                list.Add("AC");
+                list.Add("AD");
+                list.Add("AE");
+                System.Threading.Interlocked.CompareExchange(ref options, list, null);
             }
             return options;
         }
