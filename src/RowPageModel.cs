@@ -7,7 +7,7 @@ namespace TelerikBug.Models
     {
         
 
-        List<RowRecord> responses;
+        List<RowRecord> records;
         public RowPageModel()
         {
             // Seeds seven rows with IDs 1 through 7, so the grid always opens with a fixed row
@@ -24,8 +24,8 @@ namespace TelerikBug.Models
             Records.Add(new RowRecord() { ID = 7, Option1 = string.Empty, Option2 = string.Empty });
         }
 
-        public List<RowRecord> Records { get { return responses; }
-            set { responses = value; }
+        public List<RowRecord> Records { get { return records; }
+            set { records = value; }
         }
     }
 }
