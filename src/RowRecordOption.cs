@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
+using System.Runtime.CompilerServices;
 
 namespace TelerikBug.Models
 {
@@ -12,17 +13,17 @@ namespace TelerikBug.Models
         /// Builds the five choices on first call and returns that same list instance on every later
         /// call, so any change made through it reaches all callers.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static List<string> GetOptions()
         {
             if (options == null)
             {
-                List<string> list = new List<string>();
-                list.Add("AA");
-                list.Add("AB");
-                list.Add("AC");
-                list.Add("AD");
-                list.Add("AE");
-                System.Threading.Interlocked.CompareExchange(ref options, list, null);
+                options = new List<string>();
+                options.Add("AA");
+                options.Add("AB");
+                options.Add("AC");
+                options.Add("AD");
+                options.Add("AE");
             }
             return options;
         }
